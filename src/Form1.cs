@@ -186,7 +186,7 @@ namespace LANMEREN
                 sw.WriteLine(tempTextForFile);
                 #endregion
 
-                #region SensorRotate Off
+                #region SensorRotate
                 if (true == GroupSensorRotateOff.Checked)
                 {
                     tempTextForFile = "sensorrotate=off";
@@ -198,7 +198,7 @@ namespace LANMEREN
                 sw.WriteLine(tempTextForFile);
                 #endregion
 
-                #region TVMode Off
+                #region TVMode
                 // Only NTSC is tested; every other state writes "pal".
                 if (true == GroupTVModeNTSC.Checked)
                 {
@@ -248,7 +248,7 @@ namespace LANMEREN
                 sw.WriteLine(tempTextForFile);
                 #endregion
 
-                #region PhototoSize
+                #region PhotoSize
                 if (true == GroupPhotoSize1M.Checked)
                 {
                     tempTextForFile = "photosize=1m";
